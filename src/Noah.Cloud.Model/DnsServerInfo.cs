@@ -1,0 +1,7 @@
+namespace Privevex.Noah.Cloud.Model
+{
+    public class DnsServerInfo
+    {
+        public string Url { get; set; }
+    }
+}

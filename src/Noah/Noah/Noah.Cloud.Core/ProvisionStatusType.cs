@@ -1,0 +1,7 @@
+namespace Privevex.Noah.Cloud.Model
+{
+    public enum ProvisionStatusType
+    {
+        NotProvisioned,Provisioned
+    }
+}
