@@ -1,7 +1,0 @@
-namespace Privevex.Noah.Cloud.Model
-{
-    public enum ProvisionStatusType
-    {
-        NotProvisioned,Provisioned
-    }
-}
