@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Privevex.Noah.Cloud.Model;
 using Xunit;
 
 namespace Privevex.Noah.Cloud.Model.Tests
@@ -16,8 +15,8 @@ namespace Privevex.Noah.Cloud.Model.Tests
         [Fact]
         public void RemoteHostsAndConnectionsKeepTheirValues()
         {
-            var host = new NoahRemoteHost { RemoteHostId = HostId, RemoteHostName = "host", ServiceBusKey = "key", ServiceNamespace = "ns", NoahSerialNumber = "serial", Created = First, Updated = Second };
-            var local = new LocalRemoteHostInfo { RemoteHostId = host.RemoteHostId, LocalHostIpAddress = "ip", HostName = "local", Created = First, Updated = Second };
+            var host = new NoahRemoteHost { RemoteHostId = HostId, RemoteHostName = "host", ServiceBusKey = "key", ServiceNamespace = "ns", NoahSerialNumber = "serial" };
+            var local = new LocalRemoteHostInfo { RemoteHostId = host.RemoteHostId, LocalHostIpAddress = "ip", HostName = "local" };
             var dns = new DnsServerInfo { Url = "dns" };
             var status = new ConnectionStatus(HostId, ConnectionStatusType.Disconnected, First, Second);
             var log = new ConnectionStatusLog(HostId, First, Second, Third);
@@ -75,8 +74,8 @@ namespace Privevex.Noah.Cloud.Model.Tests
             var provider = new ApplicationProvider { ApplicationProviderId = HostId, ApplicationProviderName = "provider" };
             var items = new List<BillingItem>
             {
-                new BillingItem { MobileApplicationId = "first", RequestCount = 5, FromDate = First, ToDate = Second },
-                new BillingItem { MobileApplicationId = "second", RequestCount = 7, FromDate = Third, ToDate = Fourth }
+                new BillingItem { MobileApplicationId = "first" },
+                new BillingItem { MobileApplicationId = "second" }
             };
             var billing = new BillingSpecification { Provider = provider, Items = items, FromDate = First, ToDate = Fourth, TotalRequestCountForProvider = 12, TotalRequestCountForPeriod = 20 };
             var reference = new BillingSpecificationReference { ApplicationProviderId = HostId, BillingSpecificationId = billing.BillingSpecificationId, FromDate = First };
