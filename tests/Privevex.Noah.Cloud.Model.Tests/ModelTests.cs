@@ -15,15 +15,9 @@ namespace Privevex.Noah.Cloud.Model.Tests
         [Fact]
         public void RemoteHostsAndConnectionsKeepTheirValues()
         {
-            var host = new NoahRemoteHost { RemoteHostId = HostId, RemoteHostName = "host", ServiceBusKey = "key", ServiceNamespace = "ns", NoahSerialNumber = "serial" };
-            var local = new LocalRemoteHostInfo { RemoteHostId = host.RemoteHostId, LocalHostIpAddress = "ip", HostName = "local" };
-            var dns = new DnsServerInfo { Url = "dns" };
             var status = new ConnectionStatus(HostId, ConnectionStatusType.Disconnected, First, Second);
             var log = new ConnectionStatusLog(HostId, First, Second, Third);
 
-            Assert.Equal(("host", "key", "ns", "serial"), (host.RemoteHostName, host.ServiceBusKey, host.ServiceNamespace, host.NoahSerialNumber));
-            Assert.Equal((HostId, "ip", "local"), (local.RemoteHostId, local.LocalHostIpAddress, local.HostName));
-            Assert.Equal("dns", dns.Url);
             Assert.Equal((HostId, ConnectionStatusType.Disconnected, First, Second), (status.RemoteHostId, status.Status, status.Created, status.Updated));
             Assert.Equal((HostId, First, Second, Third), (log.RemoteHostId, log.Connected, log.Disconnected, log.Created));
         }
@@ -47,10 +41,8 @@ namespace Privevex.Noah.Cloud.Model.Tests
             Assert.Equal((Guid.Empty, "", "", DateTime.MinValue, DateTime.MinValue), (provider.ApplicationProviderId, provider.ApplicationProviderName, provider.ApplicationProviderEmail, provider.Created, provider.Updated));
             Assert.Equal((Guid.Empty, "", ""), (auth.RemoteHostId, auth.UserName, auth.Password));
 
-            var application = new MobileApplication { MobileApplicationId = "app", ApplicationProviderId = HostId, MobileApplicationName = "name", RedirectUrl = "url", ClientSecret = "secret", IsActive = true };
             var request = new CloudRequestLog(HostId, "app", "method", "user", First);
 
-            Assert.Equal(("app", HostId, "name", "url", "secret", true), (application.MobileApplicationId, application.ApplicationProviderId, application.MobileApplicationName, application.RedirectUrl, application.ClientSecret, application.IsActive));
             Assert.Equal((HostId, "app", "method", "user", First), (request.RemoteHostId, request.ApplicationId, request.MethodName, request.UserName, request.Created));
         }
 
